@@ -184,8 +184,10 @@ namespace Tests
             {
                 Assert.True(PumpUntil(() => form.connection.State == HubConnectionState.Connected, 10000));
                 HubConnection connection = form.connection;
+                bool closed = false;
+                connection.Closed += error => { closed = true; return System.Threading.Tasks.Task.CompletedTask; };
                 connection.StopAsync().Wait();
-                Assert.Equal(HubConnectionState.Disconnected, connection.State);
+                Assert.True(PumpUntil(() => closed, 5000));
                 Assert.True(PumpUntil(() => connection.State == HubConnectionState.Connected, 10000));
             }
         }

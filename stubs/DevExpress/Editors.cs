@@ -300,6 +300,8 @@ namespace DevExpress.XtraEditors
                 int x = 2;
                 foreach (Control button in Controls)
                 {
+                    button.AutoSize = false;
+                    button.Size = new Size(TextRenderer.MeasureText(button.Text, button.Font).Width + 24, button.PreferredSize.Height);
                     button.Location = new Point(x, Math.Max(0, (Height - button.Height) / 2));
                     x += button.Width + 6;
                 }

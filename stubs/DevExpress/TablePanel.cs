@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.Utils.Layout.TablePanel: a TableLayoutPanel whose Columns and Rows become its styles.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
