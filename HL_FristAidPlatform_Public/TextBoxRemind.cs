@@ -1,7 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 
 namespace HL_FristAidPlatform_Public
 {
@@ -17,9 +17,18 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         public void Remind(string text)
         {
-            List<string> texts = new List<string>(File.Exists(file) ? File.ReadAllLines(file, Encoding.UTF8) : new string[0]);
-            if (texts.Contains(text)) return;
+            if (GetAutoCompleteData().Contains(text)) return;
             File.AppendAllLines(file, new[] { text }, Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// 已记住的文本，作为输入框的联想数据
+        /// </summary>
+        public AutoCompleteStringCollection GetAutoCompleteData()
+        {
+            AutoCompleteStringCollection data = new AutoCompleteStringCollection();
+            if (File.Exists(file)) data.AddRange(File.ReadAllLines(file, Encoding.UTF8));
+            return data;
         }
     }
 }

@@ -291,7 +291,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     if (long.TryParse(IdentityCard.Remove(17), out n) == false || n < Math.Pow(10, 16) || long.TryParse(IdentityCard.Replace('x', '0').Replace('X', '0'), out n) == false)
                     {
                         this.lbl_IdentityCard.Visible = true;
-                      
+                        return;
                     }
                     string address = "11x22x35x44x53x12x23x36x45x54x13x31x37x46x61x14x32x41x50x62x15x33x42x51x63x21x34x43x52x64x65x71x81x82x91";
                     // The first two characters must appear in this list of codes. Only the
@@ -299,7 +299,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     if (address.IndexOf(IdentityCard.Remove(2)) == -1)
                     {
                         this.lbl_IdentityCard.Visible = true;
-                     
+                        return;
                     }
 
                     // Inserting at index 6 before index 4 keeps the second index valid: "19900315"
@@ -386,6 +386,13 @@ namespace HL_FristAidPlatform_CriticalPregnant
         /// </summary>
         private void InitTextBoxRemind()
         {
+            AutoCompleteStringCollection names = remind.GetAutoCompleteData();
+            foreach (TextBox textBox in new[] { textBox_OutPatient, textBox_OutPatient_Transfers, textBox_AttendingDoctor })
+            {
+                textBox.AutoCompleteCustomSource = names;
+                textBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                textBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            }
         }
 
         private void textBox_TextChanged(object sender, EventArgs e)

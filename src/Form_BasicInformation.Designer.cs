@@ -344,6 +344,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.textBox_AttendingDoctor.Name = "textBox_AttendingDoctor";
             this.textBox_AttendingDoctor.Size = new System.Drawing.Size(151, 22);
             this.textBox_AttendingDoctor.TabIndex = 131;
+            this.textBox_AttendingDoctor.TextChanged += new System.EventHandler(this.textBox_TextChanged);
             // 
             // labelControl43
             // 
@@ -450,6 +451,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.textBox_OutPatient_Transfers.Name = "textBox_OutPatient_Transfers";
             this.textBox_OutPatient_Transfers.Size = new System.Drawing.Size(151, 22);
             this.textBox_OutPatient_Transfers.TabIndex = 129;
+            this.textBox_OutPatient_Transfers.TextChanged += new System.EventHandler(this.textBox_TextChanged);
             // 
             // labelControl9
             // 
@@ -666,6 +668,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.textBox_OutPatient.Name = "textBox_OutPatient";
             this.textBox_OutPatient.Size = new System.Drawing.Size(151, 22);
             this.textBox_OutPatient.TabIndex = 119;
+            this.textBox_OutPatient.TextChanged += new System.EventHandler(this.textBox_TextChanged);
             // 
             // labelControl24
             // 
@@ -1340,6 +1343,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.lbl_level5.Size = new System.Drawing.Size(80, 24);
             this.lbl_level5.TabIndex = 139;
             this.lbl_level5.Text = "已死亡";
+            this.lbl_level5.Click += new System.EventHandler(this.lbl_level5_Click);
             // 
             // panelControl12
             // 
@@ -1363,6 +1367,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.lbl_level4.Size = new System.Drawing.Size(80, 24);
             this.lbl_level4.TabIndex = 139;
             this.lbl_level4.Text = "非急症";
+            this.lbl_level4.Click += new System.EventHandler(this.lbl_level4_Click);
             // 
             // panelControl7
             // 
@@ -1386,6 +1391,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.lbl_level3.Size = new System.Drawing.Size(80, 24);
             this.lbl_level3.TabIndex = 139;
             this.lbl_level3.Text = "急症";
+            this.lbl_level3.Click += new System.EventHandler(this.lbl_level3_Click);
             // 
             // panelControl9
             // 
@@ -1409,6 +1415,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.lbl_level2.Size = new System.Drawing.Size(80, 24);
             this.lbl_level2.TabIndex = 139;
             this.lbl_level2.Text = "危重";
+            this.lbl_level2.Click += new System.EventHandler(this.lbl_level2_Click);
             // 
             // panelControl8
             // 
@@ -1432,6 +1439,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.lbl_level1.Size = new System.Drawing.Size(80, 24);
             this.lbl_level1.TabIndex = 139;
             this.lbl_level1.Text = "濒危";
+            this.lbl_level1.Click += new System.EventHandler(this.lbl_level1_Click);
             // 
             // labelControl20
             // 
@@ -1635,6 +1643,8 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.txt_Age.Name = "txt_Age";
             this.txt_Age.Size = new System.Drawing.Size(57, 20);
             this.txt_Age.TabIndex = 4;
+            this.txt_Age.EditValueChanged += new System.EventHandler(this.txt_Age_EditValueChanged);
+            this.txt_Age.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_Age_KeyDown);
             // 
             // labelControl11
             // 
@@ -1655,6 +1665,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.time_Birthday.Size = new System.Drawing.Size(98, 20);
             this.time_Birthday.TabIndex = 108;
             this.time_Birthday.TimeValue = "";
+            this.time_Birthday.TimeValueChanged += new System.EventHandler(this.time_Birthday_TimeValueChanged);
             // 
             // txt_IdentityCard
             // 
@@ -1662,6 +1673,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.txt_IdentityCard.Name = "txt_IdentityCard";
             this.txt_IdentityCard.Size = new System.Drawing.Size(136, 20);
             this.txt_IdentityCard.TabIndex = 7;
+            this.txt_IdentityCard.EditValueChanged += new System.EventHandler(this.txt_IdentityCard_EditValueChanged);
             // 
             // ckb_Category
             // 
@@ -1688,6 +1700,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.txt_Name.Name = "txt_Name";
             this.txt_Name.Size = new System.Drawing.Size(136, 20);
             this.txt_Name.TabIndex = 2;
+            this.txt_Name.EditValueChanged += new System.EventHandler(this.txt_Name_EditValueChanged);
             // 
             // labelControl6
             // 
@@ -1726,6 +1739,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
             this.txt_EmergencyContactPhone.Name = "txt_EmergencyContactPhone";
             this.txt_EmergencyContactPhone.Size = new System.Drawing.Size(136, 20);
             this.txt_EmergencyContactPhone.TabIndex = 6;
+            this.txt_EmergencyContactPhone.EditValueChanged += new System.EventHandler(this.txt_MobilePhone_EditValueChanged);
             // 
             // labelControl30
             // 

@@ -559,12 +559,12 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 // not being applied.
                 if (info1 != null)
                 {
+                    // When this changes the box's state, ckb_Category_CheckedChanged runs. For a
+                    // record with Category 1 it locks name, age and gender and fills a generated
+                    // name and age 0, which the stored name and age set just below replace.
+                    ckb_Category.Checked = info1.Category == 1 ? true : false;//是否三无
                     txt_Name.Text = info1.Name;//姓名    
                     txt_Age.Text = info1.Age.ToString();//年龄
-                    // When this changes the box's state, ckb_Category_CheckedChanged runs. For a
-                    // record with Category 1 it rewrites the name and age set just above, and it
-                    // locks name, age and gender.
-                    ckb_Category.Checked = info1.Category == 1 ? true : false;//是否三无
                     radioGroup_Gender.EditValue = info1.Gender.ToString();//性别
                     // Setting the birthday runs time_Birthday_TimeValueChanged, which recomputes
                     // txt_Age against today's date. The shown age is therefore the age now, not

@@ -19,6 +19,12 @@ namespace Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>Raises a control's event as the user's key or click would, through its protected On method.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
         public static bool PumpUntil(Func<bool> done, int milliseconds)
         {
             Stopwatch watch = Stopwatch.StartNew();
