@@ -22,7 +22,7 @@ namespace HL_FristAidPlatform_Public
         /// <summary>
         /// GET 请求，返回响应内容
         /// </summary>
-        public static string GetString(string api)
+        private static string GetString(string api)
         {
             using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
             {

@@ -23,7 +23,7 @@ namespace HL_FristAidPlatform_Public
         /// <summary>
         /// 读取系统设置的值，读不到时为 ""
         /// </summary>
-        public static string SystemConfig(int id)
+        private static string SystemConfig(int id)
         {
             try
             {
