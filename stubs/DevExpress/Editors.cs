@@ -159,7 +159,7 @@ namespace DevExpress.XtraEditors
             {
                 bool changed = Key(value) != Key(editValue);
                 editValue = value;
-                Select(Array.FindIndex(values, v => Key(v) == Key(value)));
+                Select(IndexOf(value));
                 if (changed) EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -187,7 +187,12 @@ namespace DevExpress.XtraEditors
                 combo.Items.Add(Convert.ToString(table.Rows[i][Properties.DisplayMember], CultureInfo.InvariantCulture));
             }
             selecting = false;
-            Select(Array.FindIndex(values, v => Key(v) == Key(editValue)));
+            Select(IndexOf(editValue));
+        }
+
+        private int IndexOf(object value)
+        {
+            return Array.FindIndex(values, v => Key(v) == Key(value));
         }
 
         private static string Key(object value)
@@ -240,11 +245,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 editValue = value;
-                string key = value?.ToString();
-                int index = -1;
-                for (int i = 0; i < Properties.Items.Count; i++)
-                    if (Properties.Items[i].Value?.ToString() == key) { index = i; break; }
-                Change(index);
+                Change(IndexOf(value));
             }
         }
 
@@ -257,6 +258,14 @@ namespace DevExpress.XtraEditors
                 editValue = value >= 0 ? Properties.Items[value].Value : null;
                 Change(value);
             }
+        }
+
+        /// <summary>The item whose value has the same text, -1 for none.</summary>
+        private int IndexOf(object value)
+        {
+            for (int i = 0; i < Properties.Items.Count; i++)
+                if (value != null && Properties.Items[i].Value?.ToString() == value.ToString()) return i;
+            return -1;
         }
 
         private void Change(int index)
@@ -283,9 +292,7 @@ namespace DevExpress.XtraEditors
                 button.Click += (s, e) => { if (!ReadOnly) SelectedIndex = index; };
                 Controls.Add(button);
             }
-            selectedIndex = -1;
-            for (int i = 0; i < Properties.Items.Count; i++)
-                if (editValue != null && Properties.Items[i].Value?.ToString() == editValue.ToString()) { selectedIndex = i; break; }
+            selectedIndex = IndexOf(editValue);
             Check();
             ResumeLayout();
         }
