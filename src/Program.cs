@@ -25,7 +25,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
     }
 
     /// <summary>
-    /// 主界面的替身：承载基本信息窗体，带保存和评分按钮
+    /// 主界面的替身：基本信息和评分两个页签（评分只在给了患者 GUID 时有），保存按钮保存所选页签
     /// </summary>
     public class MainForm : Form
     {
@@ -33,17 +33,27 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             Text = "重症孕产妇";
             ClientSize = new System.Drawing.Size(1240, 860);
-            Form_BasicInformation basicInformation = new Form_BasicInformation(guid) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill };
+            TabControl tabs = new TabControl { Name = "tabControl", Dock = DockStyle.Fill };
+            Form_BasicInformation basicInformation = Host(tabs, "基本信息", new Form_BasicInformation(guid));
+            Form_PatientScore patientScore = guid == "" ? null : Host(tabs, "评分", new Form_PatientScore(guid));
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             Button save = new Button { Name = "btn_Save", Text = "保存" };
-            save.Click += (s, e) => basicInformation.Save();
-            Button score = new Button { Name = "btn_Score", Text = "评分" };
-            score.Click += (s, e) => { using (Form_PatientScore form = new Form_PatientScore(guid)) form.ShowDialog(this); };
+            save.Click += (s, e) => { if (tabs.SelectedIndex == 0) basicInformation.Save(); else patientScore.SavePatientScore(); };
             buttons.Controls.Add(save);
-            buttons.Controls.Add(score);
-            Controls.Add(basicInformation);
+            Controls.Add(tabs);
             Controls.Add(buttons);
-            basicInformation.Show();
+        }
+
+        private static T Host<T>(TabControl tabs, string text, T form) where T : Form
+        {
+            form.TopLevel = false;
+            form.FormBorderStyle = FormBorderStyle.None;
+            form.Dock = DockStyle.Fill;
+            TabPage page = new TabPage(text);
+            page.Controls.Add(form);
+            tabs.TabPages.Add(page);
+            form.Show();
+            return form;
         }
     }
 }

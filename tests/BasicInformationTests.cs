@@ -4,6 +4,7 @@ using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
 using Microsoft.AspNetCore.SignalR.Client;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -14,16 +15,34 @@ namespace Tests
     public class BasicInformationTests
     {
         [Fact]
-        public void MainWindowHostsTheFormAndOpensTheScoreFormForTheSamePatient()
+        public void MainWindowSavesTheSelectedTabAndHasAScoreTabOnlyForAGivenPatient()
         {
-            using (MainForm main = Show(new MainForm(StoredPatient)))
+            const string url = "api/service/T_Service_CriticalPregnant_StandardScore/AddORUpdateStandardScore";
+            T_Service_CriticalPregnant_StandardScoreDTO stored = DBHelpClass.GetDateModel<T_Service_CriticalPregnant_StandardScoreDTO>("api/service/T_Service_CriticalPregnant_StandardScore/GetByPatientGUID?PatientGuid=" + StoredPatient);
+            try
             {
-                Form_BasicInformation basic = main.Controls.OfType<Form_BasicInformation>().Single();
-                Assert.Equal("李秀梅", Get<TextEdit>(basic, "txt_Name").Text);
-                Button score = main.Controls.Find("btn_Score", true).OfType<Button>().Single();
-                Assert.Single(main.Controls.Find("btn_Save", true));
-                string total = WhileModal(score.PerformClick, form => form is Form_PatientScore ? Get<LabelControl>(form, "labelControl28").Text : null);
-                Assert.Equal("35", total);
+                using (MainForm main = Show(new MainForm(StoredPatient)))
+                {
+                    TabControl tabs = (TabControl)main.Controls.Find("tabControl", true).Single();
+                    Assert.Equal("李秀梅", Get<TextEdit>(tabs.TabPages[0].Controls.OfType<Form_BasicInformation>().Single(), "txt_Name").Text);
+                    Button save = (Button)main.Controls.Find("btn_Save", true).Single();
+                    Assert.Equal("保存成功", MessageOf(save.PerformClick));
+                    tabs.SelectedIndex = 1;
+                    Pump(300);
+                    Form_PatientScore score = tabs.TabPages[1].Controls.OfType<Form_PatientScore>().Single();
+                    Assert.Equal("35", Get<LabelControl>(score, "labelControl28").Text);
+                    Get<RadioGroup>(score, "radioGroup33").SelectedIndex = 0;
+                    Assert.Equal("保存成功", MessageOf(save.PerformClick));
+                }
+                T_Service_CriticalPregnant_StandardScoreDTO saved = DBHelpClass.GetDateModel<T_Service_CriticalPregnant_StandardScoreDTO>("api/service/T_Service_CriticalPregnant_StandardScore/GetByPatientGUID?PatientGuid=" + StoredPatient);
+                Assert.Equal("5", saved.Abnormalamnioticfluid);
+                Assert.Equal("40", saved.TotalScore);
+                using (MainForm main = Show(new MainForm("")))
+                    Assert.Equal(1, ((TabControl)main.Controls.Find("tabControl", true).Single()).TabCount);
+            }
+            finally
+            {
+                new HttpClientFactory<T_Service_CriticalPregnant_StandardScoreDTO>().VisitFactory().Post(url, new List<T_Service_CriticalPregnant_StandardScoreDTO> { stored });
             }
         }
 
