@@ -17,8 +17,9 @@ namespace Tests
         [Fact]
         public void MainWindowSavesTheSelectedTabAndHasAScoreTabOnlyForAGivenPatient()
         {
-            const string url = "api/service/T_Service_CriticalPregnant_StandardScore/AddORUpdateStandardScore";
-            T_Service_CriticalPregnant_StandardScoreDTO stored = DBHelpClass.GetDateModel<T_Service_CriticalPregnant_StandardScoreDTO>("api/service/T_Service_CriticalPregnant_StandardScore/GetByPatientGUID?PatientGuid=" + StoredPatient);
+            const string readApi = "api/service/T_Service_CriticalPregnant_StandardScore/GetByPatientGUID?PatientGuid=" + StoredPatient;
+            const string saveApi = "api/service/T_Service_CriticalPregnant_StandardScore/AddORUpdateStandardScore";
+            T_Service_CriticalPregnant_StandardScoreDTO stored = DBHelpClass.GetDateModel<T_Service_CriticalPregnant_StandardScoreDTO>(readApi);
             try
             {
                 using (MainForm main = Show(new MainForm(StoredPatient)))
@@ -34,7 +35,7 @@ namespace Tests
                     Get<RadioGroup>(score, "radioGroup33").SelectedIndex = 0;
                     Assert.Equal("保存成功", MessageOf(save.PerformClick));
                 }
-                T_Service_CriticalPregnant_StandardScoreDTO saved = DBHelpClass.GetDateModel<T_Service_CriticalPregnant_StandardScoreDTO>("api/service/T_Service_CriticalPregnant_StandardScore/GetByPatientGUID?PatientGuid=" + StoredPatient);
+                T_Service_CriticalPregnant_StandardScoreDTO saved = DBHelpClass.GetDateModel<T_Service_CriticalPregnant_StandardScoreDTO>(readApi);
                 Assert.Equal("5", saved.Abnormalamnioticfluid);
                 Assert.Equal("40", saved.TotalScore);
                 using (MainForm main = Show(new MainForm("")))
@@ -42,7 +43,7 @@ namespace Tests
             }
             finally
             {
-                new HttpClientFactory<T_Service_CriticalPregnant_StandardScoreDTO>().VisitFactory().Post(url, new List<T_Service_CriticalPregnant_StandardScoreDTO> { stored });
+                new HttpClientFactory<T_Service_CriticalPregnant_StandardScoreDTO>().VisitFactory().Post(saveApi, new List<T_Service_CriticalPregnant_StandardScoreDTO> { stored });
             }
         }
 
