@@ -1,5 +1,6 @@
 // Stand-in for the platform's web API server: the GET routes that the module's forms and its Public code call,
-// answered by filtering the seed data in seed.json, the two AddORUpdate routes, which keep records in memory,
+// answered by filtering the seed data in seed.json, the two AddORUpdate routes, which keep records in memory and,
+// when the program is started with --store FILE, in that file, read back over seed.json at the next start,
 // and the SignalR hub at signalr/chatHub.
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.SignalR;
@@ -10,6 +11,7 @@ var app = builder.Build();
 
 JsonObject seed = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json"))).AsObject();
 object gate = new object();
+string storeFile = app.Configuration["store"];
 
 // The rows of one seed table whose fields equal the given query values; a filter whose value is null is skipped.
 IResult Rows(string table, params (string Field, string Value)[] filters)
@@ -43,7 +45,16 @@ void Store(string table, string field, JsonArray records)
             if (old != null) stored.Remove(old);
             stored.Add(record.DeepClone());
         }
+        if (storeFile != null)
+            File.WriteAllText(storeFile, new JsonObject { ["BasicInfo"] = seed["BasicInfo"].DeepClone(), ["StandardScore"] = seed["StandardScore"].DeepClone() }.ToJsonString());
     }
+}
+
+if (File.Exists(storeFile))
+{
+    JsonObject saved = JsonNode.Parse(File.ReadAllText(storeFile)).AsObject();
+    Store("BasicInfo", "GUID", saved["BasicInfo"].AsArray());
+    Store("StandardScore", "PatientGUID", saved["StandardScore"].AsArray());
 }
 
 app.MapGet("/api/base/T_Base_Province/GetList", (string systemModuleId) => Rows("Provinces", ("SystemModuleID", systemModuleId)));
