@@ -122,7 +122,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 oDTO.Age = this.txt_Age.Text != "" ? int.Parse(this.txt_Age.Text) : 0;
                 oDTO.Category = this.ckb_Category.Checked ? 1 : 0;
                 // A gender value is required. An empty value makes int.Parse throw, the outer
-                // catch only logs it, and nothing is posted.
+                // catch reports the failed save, and nothing is posted.
                 oDTO.Gender = int.Parse(this.radioGroup_Gender.EditValue?.ToString() ?? "");
                 oDTO.Birthday = this.time_Birthday.TimeValue ?? "";
                 // Only these four labels map to a code. Any other value leaves Credentials_Type
@@ -220,17 +220,21 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 ClientFactory<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO> objData = new HttpClientFactory<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO>();
                 Client<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO> client = objData.VisitFactory();
                 HL_FristAidPlatform_DTO.ListEntity<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO> entity = client.Post(actionName, listEntity);
-                // A failed response shows nothing. Only success is reported to the user.
                 if (entity.Success)
                 {
                     MessageBox.Show("保存成功");
                 }
+                else
+                {
+                    MessageBox.Show("保存失败");
+                }
             }
             catch (Exception ex)
             {
-                // Any exception in validation, parsing or the request ends the save and is only
-                // logged. The user sees no message.
-                HL_FristAidPlatform_Public.PublicClass.WriteErrorLog(ex.Message, "");
+                // Any exception in validation, parsing or the request ends the save; it is logged
+                // and reported as a failed save.
+                HL_FristAidPlatform_Public.PublicClass.WriteErrorLog(this.Text, "保存基本信息：\r\n" + ex);
+                MessageBox.Show("保存失败");
             }
         }
         private async void SendMessage(string msg)
@@ -291,6 +295,8 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     if (long.TryParse(IdentityCard.Remove(17), out n) == false || n < Math.Pow(10, 16) || long.TryParse(IdentityCard.Replace('x', '0').Replace('X', '0'), out n) == false)
                     {
                         this.lbl_IdentityCard.Visible = true;
+                        // A failed card fills nothing, so what a valid card locked before is unlocked.
+                        this.radioGroup_Gender.Enabled = this.txt_Age.Enabled = this.time_Birthday.Enabled = true;
                         return;
                     }
                     string address = "11x22x35x44x53x12x23x36x45x54x13x31x37x46x61x14x32x41x50x62x15x33x42x51x63x21x34x43x52x64x65x71x81x82x91";
@@ -299,6 +305,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     if (address.IndexOf(IdentityCard.Remove(2)) == -1)
                     {
                         this.lbl_IdentityCard.Visible = true;
+                        this.radioGroup_Gender.Enabled = this.txt_Age.Enabled = this.time_Birthday.Enabled = true;
                         return;
                     }
 
@@ -321,9 +328,9 @@ namespace HL_FristAidPlatform_CriticalPregnant
                         this.radioGroup_Gender.EditValue = "1";
                     else
                         this.radioGroup_Gender.EditValue = "0";
-                    // These fields are derived from the card, so they are locked while an
-                    // 18-character card is present. The else branch and the catch below unlock
-                    // them again.
+                    // These fields are derived from the card, so they are locked while a valid
+                    // 18-character card is present. The failed checks above, the else branch and
+                    // the catch below unlock them again.
                     this.radioGroup_Gender.Enabled = false;
                     this.txt_Age.Enabled = false;
                     this.time_Birthday.Enabled = false;

@@ -34,7 +34,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         #endregion
 
         /// <summary>
-        /// A new connection is built and assigned on every SignalRConnection call.
+        /// Built and started by the first SignalRConnection call; later calls keep it.
         /// </summary>
         public HubConnection connection;
 
@@ -199,18 +199,27 @@ namespace HL_FristAidPlatform_CriticalPregnant
         /// </summary>
         public async void SignalRConnection()
         {
-            // "signalr/chatHub" is appended directly, so the WebApiUrl setting must end with "/".
-            // For example, a base ending in "/api/" gives ".../api/signalr/chatHub".
-            connection = new HubConnectionBuilder().WithUrl(ConfigurationManager.AppSettings["WebApiUrl"] + "signalr/chatHub").Build();
-            await connection.StartAsync();
-
-            //考虑连接断线的情况,判断是否要重新连接          
-            connection.Closed += async (error) =>
+            // The constructor and Load both call this; the connection that the first call made stays.
+            if (connection != null) return;
+            try
             {
-                //设置每次连接断开后，等待0-5秒再重连
-                await Task.Delay(new Random().Next(0, 5) * 1000);
+                // "signalr/chatHub" is appended directly, so the WebApiUrl setting must end with "/".
+                // For example, a base ending in "/api/" gives ".../api/signalr/chatHub".
+                connection = new HubConnectionBuilder().WithUrl(ConfigurationManager.AppSettings["WebApiUrl"] + "signalr/chatHub").Build();
                 await connection.StartAsync();
-            };
+
+                //考虑连接断线的情况,判断是否要重新连接          
+                connection.Closed += async (error) =>
+                {
+                    //设置每次连接断开后，等待0-5秒再重连
+                    await Task.Delay(new Random().Next(0, 5) * 1000);
+                    await connection.StartAsync();
+                };
+            }
+            catch (Exception ex)
+            {
+                PublicClass.WriteErrorLog(this.Text, "连接服务器：\r\n" + ex);
+            }
         }
 
         private void Form_BasicInformation_Load(object sender, EventArgs e)
@@ -688,7 +697,8 @@ namespace HL_FristAidPlatform_CriticalPregnant
             }
             catch (Exception ex)
             {
-                PublicClass.WriteErrorLog(ex.Message, "");
+                PublicClass.WriteErrorLog(this.Text, "绑定基本信息：\r\n" + ex);
+                XtraMessageBox.Show("加载基本信息失败");
             }
         }
     }

@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.SignalR.Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 using static Tests.Ui;
@@ -150,7 +151,19 @@ namespace Tests
             using (Form_BasicInformation form = Show(new Form_BasicInformation("")))
             {
                 Get<TextEdit>(form, "txt_Name").Text = "测试新患者";
+                Get<TextEdit>(form, "txt_Age").Text = "28.5";
+                Assert.Equal("保存失败", MessageOf(form.Save));
                 Get<TextEdit>(form, "txt_Age").Text = "28";
+                WebRequest.RegisterPrefix(DBHelpClass.Url("api/service/T_Service_CriticalPregnant_BasicInfo/AddORUpdateBasicInfo"), new UnservedSave());
+                UnservedSave.On = true;
+                try
+                {
+                    Assert.Equal("保存失败", MessageOf(form.Save));
+                }
+                finally
+                {
+                    UnservedSave.On = false;
+                }
                 Assert.Equal("保存成功", MessageOf(form.Save));
             }
             using (Form_BasicInformation form = Show(new Form_BasicInformation(StoredPatient)))
@@ -163,6 +176,17 @@ namespace Tests
             Assert.Equal("李秀梅", stored.Name);
             Assert.Equal("03", stored.Nation);
             Assert.Equal("老城区", stored.Area);
+        }
+
+        /// <summary>While On, the save is sent to a path the web API doesn't serve, so it gets an unsuccessful response.</summary>
+        class UnservedSave : IWebRequestCreate
+        {
+            public static bool On;
+
+            public WebRequest Create(Uri uri)
+            {
+                return WebRequest.CreateDefault(On ? new Uri(uri, "/unserved") : uri);
+            }
         }
 
         [Fact]
@@ -200,8 +224,11 @@ namespace Tests
         [Fact]
         public void FormConnectsToTheHubAndReconnectsWhenTheConnectionCloses()
         {
-            using (Form_BasicInformation form = Show(new Form_BasicInformation("")))
+            Form_BasicInformation built = new Form_BasicInformation("");
+            HubConnection first = built.connection;
+            using (Form_BasicInformation form = Show(built))
             {
+                Assert.Same(first, form.connection);
                 Assert.True(PumpUntil(() => form.connection.State == HubConnectionState.Connected, 10000));
                 HubConnection connection = form.connection;
                 bool closed = false;

@@ -54,6 +54,9 @@ namespace Tests
                 Assert.Equal("1990-03-15", birthday.TimeValue);
                 Assert.Equal("1", gender.EditValue);
                 Assert.False(gender.Enabled || Get<TextEdit>(form, "txt_Age").Enabled || birthday.Enabled);
+                card.Text = "991011199003150035";
+                Assert.True(flag.Visible);
+                Assert.True(gender.Enabled && Get<TextEdit>(form, "txt_Age").Enabled && birthday.Enabled);
                 Assert.Equal("身份证格式错误,不能包含中文字符", MessageOf(() => card.Text = "身份证"));
                 Assert.True(flag.Visible);
                 Assert.True(gender.Enabled);
