@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using static HL_FristAidPlatform_Public.PublicClass;
 
 namespace HL_FristAidPlatform_CriticalPregnant
 {
@@ -69,7 +68,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     {
                         // Leading and trailing spaces are ignored, so " 110..." is judged by its
                         // 18 significant characters.
-                        string identityCard = this.txt_IdentityCard.Text.ToString().Trim();
+                        string identityCard = this.txt_IdentityCard.Text.Trim();
                         if (identityCard.Length == 18)
                         {
                             // Characters 7 to 14 of an 18-character card are yyyyMMdd. "19900315"
@@ -79,7 +78,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                             // The birthday and gender are recomputed from the card on every save,
                             // so any values typed by hand are overwritten whenever the card has 18
                             // characters.
-                            this.time_Birthday.TimeValue = DateTime.Parse(string.Format("{0}-{1}-{2}", $"{strTime.Substring(0, 4)}", strTime.Substring(4, 2), strTime.Substring(6, 2))).ToString();
+                            this.time_Birthday.TimeValue = DateTime.Parse(string.Format("{0}-{1}-{2}", strTime.Substring(0, 4), strTime.Substring(4, 2), strTime.Substring(6, 2))).ToString();
                             int sex = Convert.ToInt32(identityCard.Substring(identityCard.Length - 2, 1));
                             if (sex % 2 == 0)//性别代码为偶数是女性奇数为男性
                                 this.radioGroup_Gender.EditValue = "2";
@@ -115,7 +114,6 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     oDTO.Creator = HL_FristAidPlatform_Public.Information.User.FullName;
                 }
                 oDTO.SystemModuleID = HL_FristAidPlatform_Public.Information.SystemModuleInfo.ID;
-                oDTO.HospitalGuid = HL_FristAidPlatform_Public.Information.Hospital.GUID;
                 oDTO.Name = this.txt_Name.Text.Trim();
                 // An empty age is stored as 0. Any text that is not an integer throws, and the
                 // save stops in the outer catch.
@@ -214,9 +212,8 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 oDTO.OutRescueRoomTime = this.timeControl_OutRescueRoomTime.TimeValue;
                 listEntity.Add(oDTO);
 
-                string actionName = string.Empty;
                 // The server takes a list even though only one record is ever sent from here.
-                actionName = "api/service/T_Service_CriticalPregnant_BasicInfo/AddORUpdateBasicInfo";
+                string actionName = "api/service/T_Service_CriticalPregnant_BasicInfo/AddORUpdateBasicInfo";
                 ClientFactory<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO> objData = new HttpClientFactory<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO>();
                 Client<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO> client = objData.VisitFactory();
                 HL_FristAidPlatform_DTO.ListEntity<HL_FristAidPlatform_DTO.Patient_CriticalPregnantDTO> entity = client.Post(actionName, listEntity);
@@ -280,7 +277,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         private void txt_IdentityCard_EditValueChanged(object sender, EventArgs e)
         {
 
-            string IdentityCard = this.txt_IdentityCard.Text.ToString().Trim();
+            string IdentityCard = this.txt_IdentityCard.Text.Trim();
             try
             {
                 // Any length other than 18 is treated as an invalid card, which unlocks manual
@@ -312,13 +309,13 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     // Inserting at index 6 before index 4 keeps the second index valid: "19900315"
                     // becomes "199003-15", then "1990-03-15".
                     string birth = IdentityCard.Substring(6, 8).Insert(6, "-").Insert(4, "-");
-                    DateTime time = new DateTime();
+                    DateTime time;
                     if (DateTime.TryParse(birth, out time) == false)
                     {
                         this.lbl_IdentityCard.Visible = true;
                     }
                     string year = IdentityCard.Substring(6, 8);//身份证当中的年月日
-                    this.time_Birthday.TimeValue = DateTime.Parse(string.Format("{0}-{1}-{2}", $"{year.Substring(0, 4)}", year.Substring(4, 2), year.Substring(6, 2))).ToString();
+                    this.time_Birthday.TimeValue = DateTime.Parse(string.Format("{0}-{1}-{2}", year.Substring(0, 4), year.Substring(4, 2), year.Substring(6, 2))).ToString();
                     // The 17th character is the sex digit: odd gives "1", even gives "2". For
                     // example, a card ending in "...0035" has sex digit 3, so the gender is "1".
                     int sex = Convert.ToInt32(IdentityCard.Substring(IdentityCard.Length - 2, 1));

@@ -558,11 +558,9 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             try
             {
-                //实例化DTO
-                Patient_CriticalPregnantDTO info1 = new Patient_CriticalPregnantDTO();
                 //在数据库中读取信息
                 string api = string.Format("api/service/T_Service_CriticalPregnant_BasicInfo/GetByPatientGUID?patientGuid={0}", patintGuid);
-                info1 = DBHelpClass.GetDateModel<Patient_CriticalPregnantDTO>(api);
+                Patient_CriticalPregnantDTO info1 = DBHelpClass.GetDateModel<Patient_CriticalPregnantDTO>(api);
                
                 // A null result leaves every field as Load left it, including the default address
                 // not being applied.
@@ -571,7 +569,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     // When this changes the box's state, ckb_Category_CheckedChanged runs. For a
                     // record with Category 1 it locks name, age and gender and fills a generated
                     // name and age 0, which the stored name and age set just below replace.
-                    ckb_Category.Checked = info1.Category == 1 ? true : false;//是否三无
+                    ckb_Category.Checked = info1.Category == 1;//是否三无
                     txt_Name.Text = info1.Name;//姓名    
                     txt_Age.Text = info1.Age.ToString();//年龄
                     radioGroup_Gender.EditValue = info1.Gender.ToString();//性别
@@ -609,7 +607,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     lookUp_MaritalStatus.EditValue = info1.MaritalStatus;//婚姻状况
                     lookUp_Profession.EditValue = info1.Profession;//职业
                     //病重
-                    string level = info1.IllnessLevel ?? ""; ;
+                    string level = info1.IllnessLevel ?? "";
                     if (!string.IsNullOrEmpty(level))
                     {
                         IllnessLevelEvent(level);
