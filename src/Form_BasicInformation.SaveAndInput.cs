@@ -314,8 +314,8 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     {
                         this.lbl_IdentityCard.Visible = true;
                     }
-                    string year = IdentityCard.Substring(6, 8);//身份证当中的年月日
-                    this.time_Birthday.TimeValue = DateTime.Parse(string.Format("{0}-{1}-{2}", year.Substring(0, 4), year.Substring(4, 2), year.Substring(6, 2))).ToString();
+                    string yearMonthDay = IdentityCard.Substring(6, 8);//身份证当中的年月日
+                    this.time_Birthday.TimeValue = DateTime.Parse(string.Format("{0}-{1}-{2}", yearMonthDay.Substring(0, 4), yearMonthDay.Substring(4, 2), yearMonthDay.Substring(6, 2))).ToString();
                     // The 17th character is the sex digit: odd gives "1", even gives "2". For
                     // example, a card ending in "...0035" has sex digit 3, so the gender is "1".
                     int sex = Convert.ToInt32(IdentityCard.Substring(IdentityCard.Length - 2, 1));
@@ -551,10 +551,10 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 // reloaded.
                 if (code != "" && code != "-1")
                 {
-                    string mothedName = $"/api/base/T_Base_City/GetList?provinceCode={code}";
+                    string api = $"/api/base/T_Base_City/GetList?provinceCode={code}";
                     // Loads the cities for the chosen province. Failures are logged under the form
                     // title and the old list is kept.
-                    DataTable data = HL_FristAidPlatform_Public.DBHelpClass.Get(mothedName);
+                    DataTable data = HL_FristAidPlatform_Public.DBHelpClass.Get(api);
                     PublicClass.SetLookUpList(this.lookUpEdit_NativePlaceCity, data, "CityCode", "CityName", false, "");
                 }
             }
@@ -577,8 +577,8 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 // Same rule as for the province: no county reload without a real city code.
                 if (code != "" && code != "-1")
                 {
-                    string mothedName = $"/api/base/T_Base_County/GetList?cityCode={code}";
-                    DataTable data = HL_FristAidPlatform_Public.DBHelpClass.Get(mothedName);
+                    string api = $"/api/base/T_Base_County/GetList?cityCode={code}";
+                    DataTable data = HL_FristAidPlatform_Public.DBHelpClass.Get(api);
                     PublicClass.SetLookUpList(this.lookUpEdit_NativePlaceArea, data, "CountyCode", "CountyName", false, "");
                 }
             }
