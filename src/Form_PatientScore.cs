@@ -101,47 +101,47 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 // Each field stores the selected item's value string, such as "10", not the option
                 // text. It stores "" when nothing is selected, and LoadData treats "" as
                 // unselected.
-                record.Height = (radioGroup2.EditValue)?.ToString()??"";
-                record.Age = (radioGroup1.EditValue)?.ToString() ?? "";
-                record.Weight = (radioGroup3.EditValue)?.ToString() ?? "";
-                record.Aciesis = (radioGroup4.EditValue)?.ToString() ?? "";
-                record.Intelligence = (radioGroup5.EditValue)?.ToString() ?? "";
-                record.Mentaldisease = (radioGroup6.EditValue)?.ToString() ?? "";
-                record.Pulmonaryinsufficiency= (radioGroup40.EditValue)?.ToString() ?? "";
-                record.Infantdeath = (radioGroup12.EditValue)?.ToString() ?? "";
-                record.Abortion = (radioGroup11.EditValue)?.ToString() ?? "";
-                record.Difficultlabour= (radioGroup10.EditValue)?.ToString() ?? "";
-                record.Hypertension = (radioGroup7.EditValue)?.ToString() ?? "";
-                record.Heartdisease = (radioGroup8.EditValue)?.ToString() ?? "";
-                record.Carditis = (radioGroup9.EditValue)?.ToString() ?? "";
-                record.Antecedent = (radioGroup14.EditValue)?.ToString() ?? "";
-                record.Atrialfibrillation = (radioGroup13.EditValue)?.ToString() ?? "";
-                record.Pulmonaryhypertension = (radioGroup39.EditValue)?.ToString() ?? "";
-                record.HepatitisB = (radioGroup16.EditValue)?.ToString() ?? "";
-                record.Hepatitis = (radioGroup17.EditValue)?.ToString() ?? "";
-                record.Acutefattyliver = (radioGroup18.EditValue)?.ToString() ?? "";
-                record.Urinarytractinfection = (radioGroup19.EditValue)?.ToString() ?? "";
-                record.Kidneydisease = (radioGroup20.EditValue)?.ToString() ?? "";
-                record.Tuberculosis = (radioGroup21.EditValue)?.ToString() ?? "";
-                record.Anemia = (radioGroup22.EditValue)?.ToString() ?? "";
-                record.Bloodcells = (radioGroup23.EditValue)?.ToString() ?? "";
-                record.Hyperthyroidism = (radioGroup25.EditValue)?.ToString() ?? "";
-                record.Tumour = (radioGroup24.EditValue)?.ToString() ?? "";
-                record.Epilepsia = (radioGroup27.EditValue)?.ToString() ?? "";
-                record.Immunediseases = (radioGroup26.EditValue)?.ToString() ?? "";
-                record.Venerealdiseases = (radioGroup28.EditValue)?.ToString() ?? "";
-                record.Fetalmalposition = (radioGroup47.EditValue)?.ToString() ?? "";
-                record.Threatenedprematuredelivery = (radioGroup41.EditValue)?.ToString() ?? "";
-                record.Prolongedpregnancy = (radioGroup38.EditValue)?.ToString() ?? "";
-                record.Hypertensionpregnancy = (radioGroup36.EditValue)?.ToString() ?? "";
-                record.Antepartumhemorrhage = (radioGroup35.EditValue)?.ToString() ?? "";
-                record.Abnormalamnioticfluid = (radioGroup33.EditValue)?.ToString() ?? "";
-                record.Twins = (radioGroup32.EditValue)?.ToString() ?? "";
-                record.FRG = (radioGroup31.EditValue)?.ToString() ?? "";
-                record.Fetalmovement = (radioGroup29.EditValue)?.ToString() ?? "";
-                record.Bloodgroupincompatibility = (radioGroup30.EditValue)?.ToString() ?? "";
-                record.Environment = (radioGroup34.EditValue)?.ToString() ?? "";
-                record.Discrimination = (radioGroup37.EditValue)?.ToString() ?? "";
+                record.Height = radioGroup2.EditValue?.ToString() ?? "";
+                record.Age = radioGroup1.EditValue?.ToString() ?? "";
+                record.Weight = radioGroup3.EditValue?.ToString() ?? "";
+                record.Aciesis = radioGroup4.EditValue?.ToString() ?? "";
+                record.Intelligence = radioGroup5.EditValue?.ToString() ?? "";
+                record.Mentaldisease = radioGroup6.EditValue?.ToString() ?? "";
+                record.Pulmonaryinsufficiency = radioGroup40.EditValue?.ToString() ?? "";
+                record.Infantdeath = radioGroup12.EditValue?.ToString() ?? "";
+                record.Abortion = radioGroup11.EditValue?.ToString() ?? "";
+                record.Difficultlabour = radioGroup10.EditValue?.ToString() ?? "";
+                record.Hypertension = radioGroup7.EditValue?.ToString() ?? "";
+                record.Heartdisease = radioGroup8.EditValue?.ToString() ?? "";
+                record.Carditis = radioGroup9.EditValue?.ToString() ?? "";
+                record.Antecedent = radioGroup14.EditValue?.ToString() ?? "";
+                record.Atrialfibrillation = radioGroup13.EditValue?.ToString() ?? "";
+                record.Pulmonaryhypertension = radioGroup39.EditValue?.ToString() ?? "";
+                record.HepatitisB = radioGroup16.EditValue?.ToString() ?? "";
+                record.Hepatitis = radioGroup17.EditValue?.ToString() ?? "";
+                record.Acutefattyliver = radioGroup18.EditValue?.ToString() ?? "";
+                record.Urinarytractinfection = radioGroup19.EditValue?.ToString() ?? "";
+                record.Kidneydisease = radioGroup20.EditValue?.ToString() ?? "";
+                record.Tuberculosis = radioGroup21.EditValue?.ToString() ?? "";
+                record.Anemia = radioGroup22.EditValue?.ToString() ?? "";
+                record.Bloodcells = radioGroup23.EditValue?.ToString() ?? "";
+                record.Hyperthyroidism = radioGroup25.EditValue?.ToString() ?? "";
+                record.Tumour = radioGroup24.EditValue?.ToString() ?? "";
+                record.Epilepsia = radioGroup27.EditValue?.ToString() ?? "";
+                record.Immunediseases = radioGroup26.EditValue?.ToString() ?? "";
+                record.Venerealdiseases = radioGroup28.EditValue?.ToString() ?? "";
+                record.Fetalmalposition = radioGroup47.EditValue?.ToString() ?? "";
+                record.Threatenedprematuredelivery = radioGroup41.EditValue?.ToString() ?? "";
+                record.Prolongedpregnancy = radioGroup38.EditValue?.ToString() ?? "";
+                record.Hypertensionpregnancy = radioGroup36.EditValue?.ToString() ?? "";
+                record.Antepartumhemorrhage = radioGroup35.EditValue?.ToString() ?? "";
+                record.Abnormalamnioticfluid = radioGroup33.EditValue?.ToString() ?? "";
+                record.Twins = radioGroup32.EditValue?.ToString() ?? "";
+                record.FRG = radioGroup31.EditValue?.ToString() ?? "";
+                record.Fetalmovement = radioGroup29.EditValue?.ToString() ?? "";
+                record.Bloodgroupincompatibility = radioGroup30.EditValue?.ToString() ?? "";
+                record.Environment = radioGroup34.EditValue?.ToString() ?? "";
+                record.Discrimination = radioGroup37.EditValue?.ToString() ?? "";
                 // The total is taken from the label text rather than recomputed, so it saves
                 // whatever the label currently shows, including a total restored by LoadData.
                 record.TotalScore = labelControl28.Text ?? "";
@@ -180,7 +180,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                             // and double quotes, which strips escaping from a returned JSON
                             // string.
                             string returnMsg = result.DataString.Replace(@"/", "").Replace(@"\", "").Replace(@"""", "");
-                            XtraMessageBox.Show((returnMsg));
+                            XtraMessageBox.Show(returnMsg);
                         }
                     }
                     else
@@ -230,51 +230,51 @@ namespace HL_FristAidPlatform_CriticalPregnant
                     // radioGroup2, Pulmonaryinsufficiency to radioGroup40), so both methods must
                     // change together. Empty or null fields are skipped, which leaves that item
                     // unselected.
-                    if (!string.IsNullOrEmpty(record.Age ?? "")) { radioGroup1.EditValue  = record.Age ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Height ?? "")) { radioGroup2.EditValue  = record.Height ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Weight ?? "")) { radioGroup3.EditValue  = record.Weight ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Aciesis ?? "")) { radioGroup4.EditValue  = record.Aciesis ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Intelligence ?? "")) { radioGroup5.EditValue  = record.Intelligence ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Mentaldisease ?? "")) { radioGroup6.EditValue  = record.Mentaldisease ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Pulmonaryinsufficiency ?? "")) { radioGroup40.EditValue  = record.Pulmonaryinsufficiency ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Infantdeath ?? "")) { radioGroup12.EditValue  = record.Infantdeath ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Abortion ?? "")) { radioGroup11.EditValue  = record.Abortion ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Difficultlabour ?? "")) { radioGroup10.EditValue  = record.Difficultlabour ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Hypertension ?? "")) { radioGroup7.EditValue  = record.Hypertension ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Heartdisease ?? "")) { radioGroup8.EditValue  = record.Heartdisease ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Carditis ?? "")) { radioGroup9.EditValue  = record.Carditis ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Antecedent ?? "")) { radioGroup14.EditValue  = record.Antecedent ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Atrialfibrillation ?? "")) { radioGroup13.EditValue  = record.Atrialfibrillation ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Pulmonaryhypertension ?? "")) { radioGroup39.EditValue  = record.Pulmonaryhypertension ?? ""; }
-                    if (!string.IsNullOrEmpty(record.HepatitisB ?? "")) { radioGroup16.EditValue  = record.HepatitisB ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Hepatitis ?? "")) { radioGroup17.EditValue  = record.Hepatitis ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Acutefattyliver ?? "")) { radioGroup18.EditValue  = record.Acutefattyliver ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Urinarytractinfection ?? "")) { radioGroup19.EditValue  = record.Urinarytractinfection ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Kidneydisease ?? "")) { radioGroup20.EditValue  = record.Kidneydisease ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Tuberculosis ?? "")) { radioGroup21.EditValue  = record.Tuberculosis ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Anemia ?? "")) { radioGroup22.EditValue  = record.Anemia ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Bloodcells ?? "")) { radioGroup23.EditValue  = record.Bloodcells ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Hyperthyroidism ?? "")) { radioGroup25.EditValue  = record.Hyperthyroidism ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Tumour ?? "")) { radioGroup24.EditValue  = record.Tumour ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Epilepsia ?? "")) { radioGroup27.EditValue  = record.Epilepsia ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Immunediseases ?? "")) { radioGroup26.EditValue  = record.Immunediseases ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Venerealdiseases ?? "")) { radioGroup28.EditValue  = record.Venerealdiseases ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Fetalmalposition ?? "")) { radioGroup47.EditValue  = record.Fetalmalposition ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Threatenedprematuredelivery ?? "")) { radioGroup41.EditValue  = record.Threatenedprematuredelivery ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Prolongedpregnancy ?? "")) { radioGroup38.EditValue  = record.Prolongedpregnancy ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Hypertensionpregnancy ?? "")) { radioGroup36.EditValue  = record.Hypertensionpregnancy ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Antepartumhemorrhage ?? "")) { radioGroup35.EditValue  = record.Antepartumhemorrhage ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Abnormalamnioticfluid ?? "")) { radioGroup33.EditValue  = record.Abnormalamnioticfluid ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Twins ?? "")) { radioGroup32.EditValue  = record.Twins ?? ""; }
-                    if (!string.IsNullOrEmpty(record.FRG ?? "")) { radioGroup31.EditValue  = record.FRG ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Fetalmovement ?? "")) { radioGroup29.EditValue  = record.Fetalmovement ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Bloodgroupincompatibility ?? "")) { radioGroup30.EditValue  = record.Bloodgroupincompatibility ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Environment ?? "")) { radioGroup34.EditValue  = record.Environment ?? ""; }
-                    if (!string.IsNullOrEmpty(record.Discrimination ?? "")) { radioGroup37.EditValue  = record.Discrimination ?? ""; }
+                    if (!string.IsNullOrEmpty(record.Age)) { radioGroup1.EditValue = record.Age; }
+                    if (!string.IsNullOrEmpty(record.Height)) { radioGroup2.EditValue = record.Height; }
+                    if (!string.IsNullOrEmpty(record.Weight)) { radioGroup3.EditValue = record.Weight; }
+                    if (!string.IsNullOrEmpty(record.Aciesis)) { radioGroup4.EditValue = record.Aciesis; }
+                    if (!string.IsNullOrEmpty(record.Intelligence)) { radioGroup5.EditValue = record.Intelligence; }
+                    if (!string.IsNullOrEmpty(record.Mentaldisease)) { radioGroup6.EditValue = record.Mentaldisease; }
+                    if (!string.IsNullOrEmpty(record.Pulmonaryinsufficiency)) { radioGroup40.EditValue = record.Pulmonaryinsufficiency; }
+                    if (!string.IsNullOrEmpty(record.Infantdeath)) { radioGroup12.EditValue = record.Infantdeath; }
+                    if (!string.IsNullOrEmpty(record.Abortion)) { radioGroup11.EditValue = record.Abortion; }
+                    if (!string.IsNullOrEmpty(record.Difficultlabour)) { radioGroup10.EditValue = record.Difficultlabour; }
+                    if (!string.IsNullOrEmpty(record.Hypertension)) { radioGroup7.EditValue = record.Hypertension; }
+                    if (!string.IsNullOrEmpty(record.Heartdisease)) { radioGroup8.EditValue = record.Heartdisease; }
+                    if (!string.IsNullOrEmpty(record.Carditis)) { radioGroup9.EditValue = record.Carditis; }
+                    if (!string.IsNullOrEmpty(record.Antecedent)) { radioGroup14.EditValue = record.Antecedent; }
+                    if (!string.IsNullOrEmpty(record.Atrialfibrillation)) { radioGroup13.EditValue = record.Atrialfibrillation; }
+                    if (!string.IsNullOrEmpty(record.Pulmonaryhypertension)) { radioGroup39.EditValue = record.Pulmonaryhypertension; }
+                    if (!string.IsNullOrEmpty(record.HepatitisB)) { radioGroup16.EditValue = record.HepatitisB; }
+                    if (!string.IsNullOrEmpty(record.Hepatitis)) { radioGroup17.EditValue = record.Hepatitis; }
+                    if (!string.IsNullOrEmpty(record.Acutefattyliver)) { radioGroup18.EditValue = record.Acutefattyliver; }
+                    if (!string.IsNullOrEmpty(record.Urinarytractinfection)) { radioGroup19.EditValue = record.Urinarytractinfection; }
+                    if (!string.IsNullOrEmpty(record.Kidneydisease)) { radioGroup20.EditValue = record.Kidneydisease; }
+                    if (!string.IsNullOrEmpty(record.Tuberculosis)) { radioGroup21.EditValue = record.Tuberculosis; }
+                    if (!string.IsNullOrEmpty(record.Anemia)) { radioGroup22.EditValue = record.Anemia; }
+                    if (!string.IsNullOrEmpty(record.Bloodcells)) { radioGroup23.EditValue = record.Bloodcells; }
+                    if (!string.IsNullOrEmpty(record.Hyperthyroidism)) { radioGroup25.EditValue = record.Hyperthyroidism; }
+                    if (!string.IsNullOrEmpty(record.Tumour)) { radioGroup24.EditValue = record.Tumour; }
+                    if (!string.IsNullOrEmpty(record.Epilepsia)) { radioGroup27.EditValue = record.Epilepsia; }
+                    if (!string.IsNullOrEmpty(record.Immunediseases)) { radioGroup26.EditValue = record.Immunediseases; }
+                    if (!string.IsNullOrEmpty(record.Venerealdiseases)) { radioGroup28.EditValue = record.Venerealdiseases; }
+                    if (!string.IsNullOrEmpty(record.Fetalmalposition)) { radioGroup47.EditValue = record.Fetalmalposition; }
+                    if (!string.IsNullOrEmpty(record.Threatenedprematuredelivery)) { radioGroup41.EditValue = record.Threatenedprematuredelivery; }
+                    if (!string.IsNullOrEmpty(record.Prolongedpregnancy)) { radioGroup38.EditValue = record.Prolongedpregnancy; }
+                    if (!string.IsNullOrEmpty(record.Hypertensionpregnancy)) { radioGroup36.EditValue = record.Hypertensionpregnancy; }
+                    if (!string.IsNullOrEmpty(record.Antepartumhemorrhage)) { radioGroup35.EditValue = record.Antepartumhemorrhage; }
+                    if (!string.IsNullOrEmpty(record.Abnormalamnioticfluid)) { radioGroup33.EditValue = record.Abnormalamnioticfluid; }
+                    if (!string.IsNullOrEmpty(record.Twins)) { radioGroup32.EditValue = record.Twins; }
+                    if (!string.IsNullOrEmpty(record.FRG)) { radioGroup31.EditValue = record.FRG; }
+                    if (!string.IsNullOrEmpty(record.Fetalmovement)) { radioGroup29.EditValue = record.Fetalmovement; }
+                    if (!string.IsNullOrEmpty(record.Bloodgroupincompatibility)) { radioGroup30.EditValue = record.Bloodgroupincompatibility; }
+                    if (!string.IsNullOrEmpty(record.Environment)) { radioGroup34.EditValue = record.Environment; }
+                    if (!string.IsNullOrEmpty(record.Discrimination)) { radioGroup37.EditValue = record.Discrimination; }
                     // The stored total is applied last, after the radio assignments. Those
                     // assignments can fire SelectedIndexChanged and recompute the label, so
                     // writing the saved total at the end makes it the value shown.
-                    if (!string.IsNullOrEmpty(record.TotalScore ?? "")) { labelControl28.Text  = record.TotalScore ?? ""; }
+                    if (!string.IsNullOrEmpty(record.TotalScore)) { labelControl28.Text = record.TotalScore; }
                 }
             }
             catch (Exception ex)
@@ -295,7 +295,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 + num11 + num12 + num13 + num14 + num15 + num16 + num17 + num18 + num19 + num20
                 + num21 + num22 + num23 + num24 + num25 + num26 + num27 + num28 + num29 + num30
                 + num31 + num32 + num33 + num34 + num35 + num36 + num37 + num38 + num39 + num40
-                + num41 + num42 + num43 + num44 + num45 + num46 + num47) .ToString()?? "";
+                + num41 + num42 + num43 + num44 + num45 + num46 + num47).ToString();
         }
 
         private void radioGroup1_SelectedIndexChanged(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
                 // Item values in the designer are the numeric strings "5", "10" and "20", so
                 // int.Parse succeeds for any real selection. The SelectedIndex check skips the
                 // cleared state, where no item is chosen.
-                num1 = int.Parse((radioGroup1.EditValue)?.ToString() ?? "");
+                num1 = int.Parse(radioGroup1.EditValue?.ToString() ?? "");
             }
             // The total is recomputed on every change, including changes made by LoadData, so the
             // label always reflects the current selections.
@@ -316,7 +316,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup2.SelectedIndex != -1)
             {
-                num2 = int.Parse((radioGroup2.EditValue)?.ToString() ?? "");
+                num2 = int.Parse(radioGroup2.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -325,7 +325,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup3.SelectedIndex != -1)
             {
-                num3 = int.Parse((radioGroup3.EditValue)?.ToString() ?? "");
+                num3 = int.Parse(radioGroup3.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -334,7 +334,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup4.SelectedIndex != -1)
             {
-                num4 = int.Parse((radioGroup4.EditValue)?.ToString() ?? "");
+                num4 = int.Parse(radioGroup4.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -343,7 +343,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup5.SelectedIndex != -1)
             {
-                num5 = int.Parse((radioGroup5.EditValue)?.ToString() ?? "");
+                num5 = int.Parse(radioGroup5.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -352,7 +352,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup6.SelectedIndex != -1)
             {
-                num6 = int.Parse((radioGroup6.EditValue)?.ToString() ?? "");
+                num6 = int.Parse(radioGroup6.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -361,7 +361,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup40.SelectedIndex != -1)
             {
-                num40 = int.Parse((radioGroup40.EditValue)?.ToString() ?? "");
+                num40 = int.Parse(radioGroup40.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -370,7 +370,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup12.SelectedIndex != -1)
             {
-                num12 = int.Parse((radioGroup12.EditValue)?.ToString() ?? "");
+                num12 = int.Parse(radioGroup12.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -379,7 +379,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup11.SelectedIndex != -1)
             {
-                num11 = int.Parse((radioGroup11.EditValue)?.ToString() ?? "");
+                num11 = int.Parse(radioGroup11.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -388,7 +388,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup10.SelectedIndex != -1)
             {
-                num10 = int.Parse((radioGroup10.EditValue)?.ToString() ?? "");
+                num10 = int.Parse(radioGroup10.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -397,7 +397,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup7.SelectedIndex != -1)
             {
-                num7 = int.Parse((radioGroup7.EditValue)?.ToString() ?? "");
+                num7 = int.Parse(radioGroup7.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -406,7 +406,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup8.SelectedIndex != -1)
             {
-                num8 = int.Parse((radioGroup8.EditValue)?.ToString() ?? "");
+                num8 = int.Parse(radioGroup8.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -415,7 +415,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup9.SelectedIndex != -1)
             {
-                num9 = int.Parse((radioGroup9.EditValue)?.ToString() ?? "");
+                num9 = int.Parse(radioGroup9.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -424,7 +424,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup13.SelectedIndex != -1)
             {
-                num13 = int.Parse((radioGroup13.EditValue)?.ToString() ?? "");
+                num13 = int.Parse(radioGroup13.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -433,7 +433,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup14.SelectedIndex != -1)
             {
-                num14 = int.Parse((radioGroup14.EditValue)?.ToString() ?? "");
+                num14 = int.Parse(radioGroup14.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -442,7 +442,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup39.SelectedIndex != -1)
             {
-                num39 = int.Parse((radioGroup39.EditValue)?.ToString() ?? "");
+                num39 = int.Parse(radioGroup39.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -451,7 +451,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup16.SelectedIndex != -1)
             {
-                num16 = int.Parse((radioGroup16.EditValue)?.ToString() ?? "");
+                num16 = int.Parse(radioGroup16.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -460,7 +460,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup17.SelectedIndex != -1)
             {
-                num17 = int.Parse((radioGroup17.EditValue)?.ToString() ?? "");
+                num17 = int.Parse(radioGroup17.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -469,7 +469,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup18.SelectedIndex != -1)
             {
-                num18 = int.Parse((radioGroup18.EditValue)?.ToString() ?? "");
+                num18 = int.Parse(radioGroup18.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -478,7 +478,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup19.SelectedIndex != -1)
             {
-                num19 = int.Parse((radioGroup19.EditValue)?.ToString() ?? "");
+                num19 = int.Parse(radioGroup19.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -487,7 +487,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup20.SelectedIndex != -1)
             {
-                num20 = int.Parse((radioGroup20.EditValue)?.ToString() ?? "");
+                num20 = int.Parse(radioGroup20.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -496,7 +496,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup21.SelectedIndex != -1)
             {
-                num21 = int.Parse((radioGroup21.EditValue)?.ToString() ?? "");
+                num21 = int.Parse(radioGroup21.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -505,7 +505,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup22.SelectedIndex != -1)
             {
-                num22 = int.Parse((radioGroup22.EditValue)?.ToString() ?? "");
+                num22 = int.Parse(radioGroup22.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -514,7 +514,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup23.SelectedIndex != -1)
             {
-                num23 = int.Parse((radioGroup23.EditValue)?.ToString() ?? "");
+                num23 = int.Parse(radioGroup23.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -523,7 +523,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup25.SelectedIndex != -1)
             {
-                num25 = int.Parse((radioGroup25.EditValue)?.ToString() ?? "");
+                num25 = int.Parse(radioGroup25.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -532,7 +532,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup24.SelectedIndex != -1)
             {
-                num24 = int.Parse((radioGroup24.EditValue)?.ToString() ?? "");
+                num24 = int.Parse(radioGroup24.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -541,7 +541,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup27.SelectedIndex != -1)
             {
-                num27 = int.Parse((radioGroup27.EditValue)?.ToString() ?? "");
+                num27 = int.Parse(radioGroup27.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -550,7 +550,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup26.SelectedIndex != -1)
             {
-                num26 = int.Parse((radioGroup26.EditValue)?.ToString() ?? "");
+                num26 = int.Parse(radioGroup26.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -559,7 +559,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup28.SelectedIndex != -1)
             {
-                num28 = int.Parse((radioGroup28.EditValue)?.ToString() ?? "");
+                num28 = int.Parse(radioGroup28.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -568,7 +568,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup47.SelectedIndex != -1)
             {
-                num47 = int.Parse((radioGroup47.EditValue)?.ToString() ?? "");
+                num47 = int.Parse(radioGroup47.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -577,7 +577,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup41.SelectedIndex != -1)
             {
-                num41 = int.Parse((radioGroup41.EditValue)?.ToString() ?? "");
+                num41 = int.Parse(radioGroup41.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -586,7 +586,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup38.SelectedIndex != -1)
             {
-                num38 = int.Parse((radioGroup38.EditValue)?.ToString() ?? "");
+                num38 = int.Parse(radioGroup38.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -595,7 +595,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup36.SelectedIndex != -1)
             {
-                num36 = int.Parse((radioGroup36.EditValue)?.ToString() ?? "");
+                num36 = int.Parse(radioGroup36.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -604,7 +604,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup35.SelectedIndex != -1)
             {
-                num35 = int.Parse((radioGroup35.EditValue)?.ToString() ?? "");
+                num35 = int.Parse(radioGroup35.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -613,7 +613,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup33.SelectedIndex != -1)
             {
-                num33 = int.Parse((radioGroup33.EditValue)?.ToString() ?? "");
+                num33 = int.Parse(radioGroup33.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -622,7 +622,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup32.SelectedIndex != -1)
             {
-                num32 = int.Parse((radioGroup32.EditValue)?.ToString() ?? "");
+                num32 = int.Parse(radioGroup32.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -631,7 +631,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup31.SelectedIndex != -1)
             {
-                num31 = int.Parse((radioGroup31.EditValue)?.ToString() ?? "");
+                num31 = int.Parse(radioGroup31.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -640,7 +640,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup29.SelectedIndex != -1)
             {
-                num29 = int.Parse((radioGroup29.EditValue)?.ToString() ?? "");
+                num29 = int.Parse(radioGroup29.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -649,7 +649,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup30.SelectedIndex != -1)
             {
-                num30 = int.Parse((radioGroup30.EditValue)?.ToString() ?? "");
+                num30 = int.Parse(radioGroup30.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -658,7 +658,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup34.SelectedIndex != -1)
             {
-                num34 = int.Parse((radioGroup34.EditValue)?.ToString() ?? "");
+                num34 = int.Parse(radioGroup34.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
@@ -667,7 +667,7 @@ namespace HL_FristAidPlatform_CriticalPregnant
         {
             if (radioGroup37.SelectedIndex != -1)
             {
-                num37 = int.Parse((radioGroup37.EditValue)?.ToString() ?? "");
+                num37 = int.Parse(radioGroup37.EditValue?.ToString() ?? "");
             }
             SumCount();
         }
