@@ -188,19 +188,19 @@ namespace HL_FristAidPlatform_CriticalPregnant
                             oDTO.OutPatient = this.textBox_OutPatient.Text;
                             // Each time is copied only when it is non-empty, so a blank control
                             // leaves the DTO field at its default instead of an empty string.
-                            if (!string.IsNullOrEmpty(this.time_Help_Time.TimeValue)) oDTO.VisitTime = this.time_Help_Time.TimeValue ?? "";
-                            if (!string.IsNullOrEmpty(this.timeControl_ArriveTime.TimeValue)) oDTO.ArriveTime = this.timeControl_ArriveTime.TimeValue ?? "";
-                            if (!string.IsNullOrEmpty(this.timeControl_LeaveTime.TimeValue)) oDTO.LeaveTime = this.timeControl_LeaveTime.TimeValue ?? "";
+                            if (!string.IsNullOrEmpty(this.time_Help_Time.TimeValue)) oDTO.VisitTime = this.time_Help_Time.TimeValue;
+                            if (!string.IsNullOrEmpty(this.timeControl_ArriveTime.TimeValue)) oDTO.ArriveTime = this.timeControl_ArriveTime.TimeValue;
+                            if (!string.IsNullOrEmpty(this.timeControl_LeaveTime.TimeValue)) oDTO.LeaveTime = this.timeControl_LeaveTime.TimeValue;
                             break;
                         case "2": //转院
                             oDTO.Departure = this.radioGroup_Vehicleout_Unit_Transfers.EditValue != null ? this.radioGroup_Vehicleout_Unit_Transfers.EditValue.ToString() : "";
-                            if (!string.IsNullOrEmpty(this.time_Transfer_Time.TimeValue)) oDTO.TransferTime = this.time_Transfer_Time.TimeValue ?? "";
+                            if (!string.IsNullOrEmpty(this.time_Transfer_Time.TimeValue)) oDTO.TransferTime = this.time_Transfer_Time.TimeValue;
                             oDTO.OutPatient = this.textBox_OutPatient_Transfers.Text;
                             oDTO.TransferReason = this.textBox_Reason.Text;
                             oDTO.TransferDepartment = this.txt_CW_ZY_office.Text;
-                            if (!string.IsNullOrEmpty(this.time_Help_Time_Transfers.TimeValue)) oDTO.VisitTime = this.time_Help_Time_Transfers.TimeValue ?? "";
-                            if (!string.IsNullOrEmpty(this.timeControl_ArriveTime_Transfers.TimeValue)) oDTO.ArriveTime = this.timeControl_ArriveTime_Transfers.TimeValue ?? "";
-                            if (!string.IsNullOrEmpty(this.timeControl_LeaveTime_Transfers.TimeValue)) oDTO.LeaveTime = this.timeControl_LeaveTime_Transfers.TimeValue ?? "";
+                            if (!string.IsNullOrEmpty(this.time_Help_Time_Transfers.TimeValue)) oDTO.VisitTime = this.time_Help_Time_Transfers.TimeValue;
+                            if (!string.IsNullOrEmpty(this.timeControl_ArriveTime_Transfers.TimeValue)) oDTO.ArriveTime = this.timeControl_ArriveTime_Transfers.TimeValue;
+                            if (!string.IsNullOrEmpty(this.timeControl_LeaveTime_Transfers.TimeValue)) oDTO.LeaveTime = this.timeControl_LeaveTime_Transfers.TimeValue;
                             break;
                         default:
                             break;
